@@ -129,7 +129,6 @@ namespace GeneXus.Programs {
       public void initialize( )
       {
          LclMsgLst = new msglist();
-         BackMsgLst = new msglist();
          AV11TrnContext = new SdtWWPTransactionContext(context);
          AV12WebSession = context.GetSession();
          pr_default = new DataStoreProvider(context, new gartatra__default(),
@@ -145,8 +144,7 @@ namespace GeneXus.Programs {
             }
          );
          INITTRN( ) ;
-         /* Execute Start event if defined. */
-         /* Execute user event: Start */
+         /* Execute user event: E120N2 */
          E120N2 ();
          standaloneNotModal( ) ;
       }

@@ -204,9 +204,11 @@ namespace GeneXus.Data.NTier
 				}
 				else
 				{
-					command.ExecuteNonQuery();
+					using ( command )
+					{
+						command.ExecuteNonQuery();
+					}
 					status[cursor] = 0;
-					command.Dispose();
 				}
 			}
 			catch ( SqliteException e ) when ( e.SqliteExtendedErrorCode == SQLITE_CONSTRAINT_PRIMARYKEY )
