@@ -24,14 +24,18 @@ public class OrderTests
 		DataStoreUtil.LoadDataStores(context);
 	}
 
-	// The first column of the first row, null for no row or a NULL.
-	static object Query( string sql )
+	// The first column of the first row, null for no row or a NULL; values bind to @p0, @p1 ...
+	static object Query( string sql, params object[] values )
 	{
 		using ( SqliteConnection connection = new SqliteConnection("Data Source=" + Datasource) )
 		{
 			connection.Open();
 			SqliteCommand command = connection.CreateCommand();
 			command.CommandText = sql;
+			for ( int i = 0; i < values.Length; i++ )
+			{
+				command.Parameters.AddWithValue("@p" + i, values[i]);
+			}
 			object value = command.ExecuteScalar();
 			return value is DBNull ? null : value;
 		}
@@ -39,7 +43,7 @@ public class OrderTests
 
 	static object Stored( string numOT, string column )
 	{
-		return Query("SELECT [CALVIVAN_" + column + "] FROM [CALVIVAN_OT] WHERE [CALVIVAN_NumOT] = '" + numOT + "'");
+		return Query("SELECT [CALVIVAN_" + column + "] FROM [CALVIVAN_OT] WHERE [CALVIVAN_NumOT] = @p0", numOT);
 	}
 
 	static string[] Ids( SdtCALVIVAN_OT order )
@@ -73,7 +77,7 @@ public class OrderTests
 	[Fact]
 	public void Load_fills_fields_null_flags_and_originals_from_the_stored_row()
 	{
-		Query("INSERT INTO [CALVIVAN_OT] ([CALVIVAN_CCS], [CALVIVAN_NumOT], [CALVIVAN_TipoOT], [CALVIVAN_Cliente], [CALVIVAN_FechaOrden], [CALVIVAN_LecturaKM], [CALVIVAN_Homologado], [CALVIVAN_CargaHora]) VALUES ('CC1', 'L1', 'REP', 'ACME', '2024-03-05', 12345, 1, '14:05:30')");
+		Query("INSERT INTO [CALVIVAN_OT] ([CALVIVAN_CCS], [CALVIVAN_NumOT], [CALVIVAN_TipoOT], [CALVIVAN_Cliente], [CALVIVAN_FechaOrden], [CALVIVAN_LecturaKM], [CALVIVAN_Homologado], [CALVIVAN_CargaHora]) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)", "CC1", "L1", "REP", "ACME", "2024-03-05", 12345, 1, "14:05:30");
 
 		SdtCALVIVAN_OT order = Loaded("L1");
 
