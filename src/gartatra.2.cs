@@ -381,7 +381,7 @@ namespace GeneXus.Programs
 			// every blank field.
 			if ( !( (DateTime.MinValue==A857CALVIVAN_FechadeFact) || ( DateTimeUtil.ResetTime ( A857CALVIVAN_FechadeFact ) >= DateTimeUtil.ResetTime ( context.localUtil.YMDToD( 1753, 1, 1) ) ) ) )
 			{
-				GX_msglist.addItem("Campo Fecha Fact fuera de rango", "OutOfRange", 1, "");
+				GX_msglist.addItem("Campo Fecha de Fact fuera de rango", "OutOfRange", 1, "");
 				AnyError = 1;
 			}
 			if ( !( (DateTime.MinValue==A858CALVIVAN_FechaDev) || ( DateTimeUtil.ResetTime ( A858CALVIVAN_FechaDev ) >= DateTimeUtil.ResetTime ( context.localUtil.YMDToD( 1753, 1, 1) ) ) ) )
@@ -389,9 +389,6 @@ namespace GeneXus.Programs
 				GX_msglist.addItem("Campo Fecha Dev fuera de rango", "OutOfRange", 1, "");
 				AnyError = 1;
 			}
-			// This field reports the same message text as the Fecha Fact check above. If both are
-			// out of range, the two messages look the same, and only the field checked tells them
-			// apart.
 			if ( !( (DateTime.MinValue==A859CALVIVAN_FechaFact) || ( DateTimeUtil.ResetTime ( A859CALVIVAN_FechaFact ) >= DateTimeUtil.ResetTime ( context.localUtil.YMDToD( 1753, 1, 1) ) ) ) )
 			{
 				GX_msglist.addItem("Campo Fecha Fact fuera de rango", "OutOfRange", 1, "");
