@@ -1,7 +1,6 @@
 // Stand-in for the GeneXus .NET runtime (NuGet GeneXus.Classes), which no registry here serves:
 // the data layer. It runs the cursors on SQLite in place of SQL Server.
 using System;
-using System.Collections.Generic;
 using System.Configuration;
 using System.Globalization;
 using System.Text.RegularExpressions;
@@ -16,11 +15,9 @@ namespace GeneXus.Cache
 
 	public class SmartCacheProvider
 	{
-		readonly Dictionary<string, DateTime> updated = new Dictionary<string, DateTime>();
-
+		// No query results are cached here, so a changed table leaves nothing to drop.
 		public void SetUpdated( string table )
 		{
-			updated[table] = DateTime.Now;
 		}
 	}
 }
