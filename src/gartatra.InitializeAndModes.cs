@@ -517,22 +517,22 @@ namespace GeneXus.Programs {
       /// </summary>
       protected bool IsIns( )
       {
-         return ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ? true : false ;
+         return ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ;
       }
 
       protected bool IsDlt( )
       {
-         return ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) ? true : false ;
+         return ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) ;
       }
 
       protected bool IsUpd( )
       {
-         return ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) ? true : false ;
+         return ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) ;
       }
 
       protected bool IsDsp( )
       {
-         return ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) ? true : false ;
+         return ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) ;
       }
    }
 }
